@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// instantiation its methods force the ahead-of-time compiler to emit.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub names a scene object type, but its body only touches UnityEngine.Object.

@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// ExecutionEngineException: Attempting to call method 'xxx' for which no ahead of time (AOT) code was generated.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Stub for the truth test that graphs apply to TMP_InputValidator values. Preserve keeps

@@ -19,7 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     /// /!\ Do not call any of the code in this class. It is simply a list of instructions for the IL2CPP code stripper.
     /// </remarks>
     [Preserve]
-    public class AotStubs {
+    public partial class AotStubs {
 
         /// <summary>
         /// Each stub keeps [Preserve] so the code stripper keeps the method body and every operator

@@ -16,7 +16,7 @@ using UnityEngine.EventSystems;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-	[UnityEngine.Scripting.Preserve] public class AotStubs
+	[UnityEngine.Scripting.Preserve] public partial class AotStubs
 	{
 		/// <summary>
 		/// Equality for ScriptGraphAsset. The operands are typed UnityEngine.Object, not
