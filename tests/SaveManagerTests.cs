@@ -1,28 +1,9 @@
-using System;
 using System.IO;
-using UnityEngine;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
-public class SaveManagerTests : IDisposable
+public class SaveManagerTests : GameTest
 {
-    private readonly string folder = Path.Combine(Path.GetTempPath(), "save-tests-" + Guid.NewGuid());
-    private readonly SaveManager saves;
-
-    public SaveManagerTests()
-    {
-        FrameLoop.Reset();
-        Directory.CreateDirectory(folder);
-        Application.persistentDataPath = folder;
-        saves = new GameObject("SaveManager").AddComponent<SaveManager>();
-    }
-
-    public void Dispose()
-    {
-        FrameLoop.Reset();
-        Directory.Delete(folder, true);
-    }
+    private SaveManager saves => SaveManager.Instance;
 
     [Fact]
     public void SaveThenLoadRestoresTheGame()
@@ -48,7 +29,7 @@ public class SaveManagerTests : IDisposable
         Assert.Equal("DAY5", Assert.Single(data.eventCounts).eventId);
         Assert.Equal(1, data.eventCounts[0].count);
         Assert.Equal(new[] { "ShopTutorial" }, data.viewedTutorials);
-        Assert.True(File.Exists(Path.Combine(folder, "save_slot_2.json")));
+        Assert.True(File.Exists(Path.Combine(SaveFolder, "save_slot_2.json")));
     }
 
     [Fact]
@@ -58,7 +39,7 @@ public class SaveManagerTests : IDisposable
         Assert.False(saves.Load(0));
         Assert.Null(saves.GetSlotPreview(0));
 
-        File.WriteAllText(Path.Combine(folder, "save_slot_3.json"), "{ not json");
+        File.WriteAllText(Path.Combine(SaveFolder, "save_slot_3.json"), "{ not json");
         Assert.True(saves.HasSave(3));
         Assert.False(saves.Load(3));
         Assert.Equal(4, saves.CurrentData.day);
