@@ -29,6 +29,14 @@ public abstract class GameTest : IDisposable
         Directory.Delete(SaveFolder, true);
     }
 
+    /// <summary>A talk or choice file of the test's own, read as the game's text assets are.</summary>
+    protected static void WriteResource(string path, string text)
+    {
+        string file = Path.Combine(AppContext.BaseDirectory, "Resources", path + ".csv");
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        File.WriteAllText(file, text);
+    }
+
     /// <summary>Runs the commands in order and returns the last screen.</summary>
     protected string Do(params string[] commands)
     {

@@ -88,22 +88,45 @@ public class StartTests : GameTest
 
 public class TalkTests : GameTest
 {
-    private readonly string folder = Path.Combine(AppContext.BaseDirectory, "Resources", "TalkTests");
+    private const string Header = "talk_num,Name,Text,Sprite,Scenes,SE,BGM,CutinName,ChoiceType,EndTransition,Motion\n";
 
-    public TalkTests()
+    [Fact]
+    public void TalkPlaybackUsesEveryColumn()
     {
-        Directory.CreateDirectory(folder);
-    }
+        WriteResource("TalkTests/Columns", Header +
+            "1,ミナ,一,mina_normal,house,door,bgm_house,,,,Jump\n" +
+            "2,ミナ,二,mina_smile,night,,,Surprise,,,Shake\n" +
+            "3,ミナ,三,mina_smile,night,,STOP,,,,Zoom\n" +
+            "4,,,,,,,,Practice,,\n");
+        Scene.Talk.StartTalkFile("TalkTests/Columns", null);
+        RectTransform character = (RectTransform)Scene.Talk.characterDisplay.transform;
 
-    private void Write(string name, string text)
-    {
-        File.WriteAllText(Path.Combine(folder, name + ".csv"), text);
+        string screen = Do("wait 0.1");
+        Assert.Contains("Background = house\n  Character = mina_normal\n  Talk Day: DAY:1\n  Talk Coin: Coin:0G", screen);
+        Assert.Contains("SE door, playing bgm_house", screen);
+        Assert.True(character.localPosition.y > 10f);
+
+        screen = Do("tap", "tap");
+        Assert.True(character.localScale.x > 1.04f);
+        Assert.Contains("== EventCutin ==", screen);
+        Assert.True(Scene.Cutin.eventCutinAnimator.GetCurrentAnimatorStateInfo(0).IsName("Surprise"));
+        Do("wait 0.05");
+        Assert.True(Math.Abs(character.localPosition.x) > 1f);
+        Assert.DoesNotContain("== EventCutin ==", Do("wait 1.2"));
+
+        screen = Do("tap");
+        Assert.True(character.localScale.x < 0.95f);
+        Assert.DoesNotContain("playing bgm_house", screen);
+        Assert.Contains("Background = night", screen);
+
+        screen = Do("wait 0.1", "tap");
+        Assert.Contains("== Choice ==\n  Message: まだ練習はできないみたい。\n  [戻る]", screen);
     }
 
     [Fact]
     public void ColumnsAreFoundByHeaderNameAndRowsAreCleaned()
     {
-        Write("Parsing", "\uFEFFText:,Name;,talk_num,Sprite,EndTransition\n" +
+        WriteResource("TalkTests/Parsing", "\uFEFFText:,Name;,talk_num,Sprite,EndTransition\n" +
             "一行目\\n二行目,ミナ,1,mina_smile,forShop\r\n" +
             "  \n" +
             "短い行\n" +
@@ -132,7 +155,7 @@ public class TalkTests : GameTest
     [Fact]
     public void AMissingFileCallsBackAtOnce()
     {
-        Write("Ends", "talk_num,Name,Text,EndTransition\n1,,a,forShop\n");
+        WriteResource("TalkTests/Ends", "talk_num,Name,Text,EndTransition\n1,,a,forShop\n");
         Scene.Talk.StartTalkFile("TalkTests/Ends", null);
         bool done = false;
         Scene.Talk.StartTalkFile("TalkTests/Missing", () => done = true);
