@@ -262,7 +262,7 @@ public class GameMainController : MonoBehaviour
 
     public void ReturnFromMassageRoom(bool shopDirectly, bool stressEnd = false)
     {
-        EndDayFlow();
+        EndDayFlow(stressEnd);
     }
 
     public void StartPracticeFlow()
@@ -288,7 +288,7 @@ public class GameMainController : MonoBehaviour
     /// <summary>
     /// 1日の終了フローを開始
     /// </summary>
-    public void EndDayFlow()
+    public void EndDayFlow(bool stressEnd = false)
     {
         Debug.Log("EndDayFlow Start");
 
@@ -296,7 +296,7 @@ public class GameMainController : MonoBehaviour
 
         // Every way back from the room, shop or town ends the day here; the ReturnFrom methods
         // take no other path.
-        var events = EventManager.Instance.GetTodayEvents(false);
+        var events = EventManager.Instance.GetTodayEvents(stressEnd);
 
         PlayEventSequence(events, () =>
         {

@@ -236,14 +236,13 @@ public class MassageRoomController : MonoBehaviour
     private void CheckUpperLowerUnlock()
     {
         // Raises maxUpperUnlocked and maxLowerUnlocked one step at a time while totalPoseExp meets
-        // the threshold at the current value. Both loops stop at 2, so this method never lifts
-        // either value past 2. Example: exp 60 starting from 0 gives 60 >= 0 so 1, then 60 >= 50
-        // so 2, then the loop stops.
+        // the threshold at the current value, up to the four steps of each table. Example: exp 60
+        // starting from 1 gives 60 >= 50 so 2, then 60 < 300 and the loop stops.
         GameSaveData data =
             SaveManager.Instance.CurrentData;
 
         // ✅ Upper解放
-        while (data.maxUpperUnlocked < 2)
+        while (data.maxUpperUnlocked < upperUnlockExp.Length)
         {
             if (data.totalPoseExp <
                 upperUnlockExp[data.maxUpperUnlocked])
@@ -255,7 +254,7 @@ public class MassageRoomController : MonoBehaviour
         }
 
         // ✅ Lower解放
-        while (data.maxLowerUnlocked < 2)
+        while (data.maxLowerUnlocked < lowerUnlockExp.Length)
         {
             if (data.totalPoseExp <
                 lowerUnlockExp[data.maxLowerUnlocked])
