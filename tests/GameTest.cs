@@ -9,7 +9,7 @@ using Xunit;
 public abstract class GameTest : IDisposable
 {
     protected readonly string SaveFolder = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid());
-    protected readonly Terminal Game;
+    protected Terminal Game;
 
     protected GameTest()
     {
@@ -20,6 +20,13 @@ public abstract class GameTest : IDisposable
     }
 
     protected GameScene Scene => Game.Scene;
+
+    /// <summary>Quits and starts the player again on the same saves.</summary>
+    protected void Restart()
+    {
+        FrameLoop.Reset();
+        Game = new Terminal();
+    }
 
     protected GameSaveData Data => SaveManager.Instance.CurrentData;
 
