@@ -142,7 +142,6 @@ public class GameScene
         }
         travel.AddComponent<TransitionAnimationReceiver>();
         SetSerialized(transition, "fadeOverlay", Fade = Image(Panel("Fade"), "Overlay").gameObject.AddComponent<CanvasGroup>());
-        SetSerialized(transition, "transitionPanel", transitionPanel);
         SetSerialized(transition, "transitionAnimator", Animated(travel, travelController));
         SetSerialized(transition, "blackBackground", TravelBackground);
         SetSerialized(transition, "transitionAnime", travel);

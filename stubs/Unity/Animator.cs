@@ -81,11 +81,6 @@ namespace UnityEngine
             bools[name] = value;
         }
 
-        public bool GetBool(string name)
-        {
-            return bools.TryGetValue(name, out bool value) && value;
-        }
-
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
         {
             if (current == null)

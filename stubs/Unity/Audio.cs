@@ -8,13 +8,9 @@ namespace UnityEngine
     {
         private float[] samples;
 
-        public int frequency { get; private set; }
-
-        public int samplesCount => samples.Length;
-
         public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
         {
-            return new AudioClip { name = name, samples = new float[lengthSamples * channels], frequency = frequency };
+            return new AudioClip { name = name, samples = new float[lengthSamples * channels] };
         }
 
         public bool SetData(float[] data, int offsetSamples)

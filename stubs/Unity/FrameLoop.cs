@@ -14,9 +14,9 @@ namespace UnityEngine
         private static readonly List<Coroutine> coroutines = new List<Coroutine>();
         private static readonly List<Object> destroyQueue = new List<Object>();
 
-        public static int frameCount { get; private set; }
+        internal static int frameCount { get; private set; }
 
-        public static double time { get; private set; }
+        internal static double time { get; private set; }
 
         internal static void Register(GameObject gameObject)
         {

@@ -38,18 +38,12 @@ namespace UnityEngine.InputSystem.Controls
         public bool wasPressedThisFrame { get; set; }
     }
 
+    /// <summary>The player's commands carry no pointer position, so the mouse stays at the origin.</summary>
     public class Vector2Control
     {
-        private Vector2 value;
-
         public Vector2 ReadValue()
         {
-            return value;
-        }
-
-        public void WriteValue(Vector2 position)
-        {
-            value = position;
+            return default(Vector2);
         }
     }
 }
