@@ -60,6 +60,9 @@ public class RoomTests : GameTest
 
         Do("click Massage", "wait 1.2");
         Assert.False(Scene.Talk.talkPanel.activeSelf);
+        Do("click Exit", "wait 0.3");
+        Assert.False(Scene.Talk.talkPanel.activeSelf);
+        Assert.Contains("Day: DAY:3", Do("wait 3"));
     }
 
     [Fact]
