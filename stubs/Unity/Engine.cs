@@ -154,10 +154,7 @@ namespace UnityEngine
     {
         public HeaderAttribute(string header)
         {
-            this.header = header;
         }
-
-        public readonly string header;
     }
 
     [AttributeUsage(AttributeTargets.Field)]

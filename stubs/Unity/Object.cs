@@ -47,11 +47,6 @@ namespace UnityEngine
             return base.GetHashCode();
         }
 
-        public override string ToString()
-        {
-            return name;
-        }
-
         /// <summary>Takes effect at the end of the frame, as in Unity.</summary>
         public static void Destroy(Object obj)
         {

@@ -83,21 +83,10 @@ namespace UnityEngine.UI
         {
         }
 
-        private float minimum;
         private float maximum = 1f;
         private float current;
 
         public SliderEvent onValueChanged { get; private set; } = new SliderEvent();
-
-        public float minValue
-        {
-            get { return minimum; }
-            set
-            {
-                minimum = value;
-                this.value = current;
-            }
-        }
 
         public float maxValue
         {
@@ -109,13 +98,13 @@ namespace UnityEngine.UI
             }
         }
 
-        /// <summary>Clamped to the range; a change fires onValueChanged.</summary>
+        /// <summary>Clamped to 0..maxValue; a change fires onValueChanged.</summary>
         public float value
         {
             get { return current; }
             set
             {
-                float clamped = Mathf.Clamp(value, minimum, maximum);
+                float clamped = Mathf.Clamp(value, 0f, maximum);
                 if (clamped == current)
                 {
                     return;
