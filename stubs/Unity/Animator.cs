@@ -90,11 +90,6 @@ namespace UnityEngine
             return new AnimatorStateInfo(current.Name, current.Length > 0f ? stateTime / current.Length : 1f);
         }
 
-        internal override void ResetClone()
-        {
-            Restart();
-        }
-
         internal void Restart()
         {
             Enter(controller != null && controller.States.Count > 0 ? controller.States[0] : null);

@@ -154,20 +154,21 @@ namespace UnityEngine
             this.a = a;
         }
 
-        public static Color operator +(Color x, Color y) => new Color(x.r + y.r, x.g + y.g, x.b + y.b, x.a + y.a);
-        public static Color operator -(Color x, Color y) => new Color(x.r - y.r, x.g - y.g, x.b - y.b, x.a - y.a);
+        // Arithmetic and equality as on the Vector4 of the four channels.
+        public static Color operator +(Color x, Color y) => (Vector4)x + (Vector4)y;
+        public static Color operator -(Color x, Color y) => (Vector4)x - (Vector4)y;
         public static Color operator *(Color x, Color y) => new Color(x.r * y.r, x.g * y.g, x.b * y.b, x.a * y.a);
-        public static Color operator *(Color x, float d) => new Color(x.r * d, x.g * d, x.b * d, x.a * d);
-        public static Color operator *(float d, Color x) => x * d;
-        public static Color operator /(Color x, float d) => new Color(x.r / d, x.g / d, x.b / d, x.a / d);
+        public static Color operator *(Color x, float d) => (Vector4)x * d;
+        public static Color operator *(float d, Color x) => (Vector4)x * d;
+        public static Color operator /(Color x, float d) => (Vector4)x / d;
         public static bool operator ==(Color x, Color y) => x.Equals(y);
         public static bool operator !=(Color x, Color y) => !x.Equals(y);
         public static implicit operator Vector4(Color c) => new Vector4(c.r, c.g, c.b, c.a);
         public static implicit operator Color(Vector4 v) => new Color(v.x, v.y, v.z, v.w);
 
-        public bool Equals(Color other) => r == other.r && g == other.g && b == other.b && a == other.a;
+        public bool Equals(Color other) => ((Vector4)this).Equals(other);
         public override bool Equals(object other) => other is Color c && Equals(c);
-        public override int GetHashCode() => HashCode.Combine(r, g, b, a);
+        public override int GetHashCode() => ((Vector4)this).GetHashCode();
     }
 
     public struct Quaternion : IEquatable<Quaternion>

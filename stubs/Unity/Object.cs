@@ -62,12 +62,12 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Copies the whole hierarchy of a GameObject (or of a component's GameObject) under
-        /// parent; references inside the copied hierarchy point to the copies.
+        /// Copies the whole hierarchy of a GameObject under parent; references inside the copied
+        /// hierarchy point to the copies.
         /// </summary>
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
-            GameObject source = original is Component c ? c.gameObject : (GameObject)(Object)original;
+            var source = (GameObject)(Object)original;
             var map = new Dictionary<Object, Object>();
             GameObject copy = source.CloneHierarchy(map);
             copy.name = source.name + "(Clone)";
