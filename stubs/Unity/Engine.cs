@@ -87,7 +87,8 @@ namespace UnityEngine
     public static class Application
     {
         private static string dataPath = Path.Combine(
-            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "massage-salon");
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create),
+            "massage-salon");
 
         /// <summary>Settable so tests keep their saves in a folder of their own.</summary>
         public static string persistentDataPath
