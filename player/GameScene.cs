@@ -327,6 +327,28 @@ public class GameScene
     /// <summary>The fade overlay or the travel screen covers the buttons.</summary>
     public bool IsInputBlocked => Fade.blocksRaycasts || TravelBackground.activeSelf;
 
+    /// <summary>An open talk or choice covers the panels drawn before it.</summary>
+    public bool IsCoveredByTalk(Component target)
+    {
+        if (!Talk.talkPanel.activeSelf && !Choice.choicePanel.activeSelf)
+        {
+            return false;
+        }
+        Transform panel = target.transform;
+        while (panel.parent != Canvas.transform)
+        {
+            panel = panel.parent;
+        }
+        for (int i = 0; Canvas.transform.GetChild(i) != Talk.talkPanel.transform; i++)
+        {
+            if (Canvas.transform.GetChild(i) == panel)
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
     private static T Controller<T>(string name) where T : Component
     {
         return new GameObject(name).AddComponent<T>();

@@ -88,12 +88,11 @@ public class Terminal
         {
             return "no button: " + target;
         }
-        if (Scene.IsInputBlocked)
+        Button button = found[index - 1];
+        if (Scene.IsInputBlocked || Scene.IsCoveredByTalk(button))
         {
             return "input blocked";
         }
-
-        Button button = found[index - 1];
         if (!button.interactable || !button.enabled)
         {
             return target + " can't be pressed";
@@ -124,7 +123,7 @@ public class Terminal
         {
             return "no area: " + area;
         }
-        if (Scene.IsInputBlocked)
+        if (Scene.IsInputBlocked || Scene.IsCoveredByTalk(trigger))
         {
             return "input blocked";
         }

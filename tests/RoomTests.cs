@@ -70,8 +70,9 @@ public class RoomTests : GameTest
     {
         EnterRoom();
         Do("down Head", "wait 17");
-        Assert.Contains("Dialogue: お客さん、疲れてしまったみたいです", Do("wait 1"));
-        Assert.DoesNotContain("TapSound", Do("up Head"));
+        string screen = Do("wait 1");
+        Assert.Contains("Dialogue: お客さん、疲れてしまったみたいです", screen);
+        Assert.DoesNotContain("TapSound", screen);
         Assert.Contains("Dialogue: 今日は少し無理をさせてしまいましたね。", Do("tap", "wait 1"));
         TapThroughTalk();
         Assert.Contains("Day: DAY:2", Do("wait 3"));

@@ -79,6 +79,17 @@ public class ShopTownTests : GameTest
     }
 
     [Fact]
+    public void AnOpenTalkCoversTheTownButtons()
+    {
+        NewGameInHouse();
+        Do("click Town", "wait 1.2", "click Enter Town", "wait 1.2");
+        Assert.Equal("input blocked", Do("click Back").Split('\n')[0]);
+        Do("click Back");
+        TapThroughTalk();
+        Assert.Contains("Day: DAY:2", Do("wait 4"));
+    }
+
+    [Fact]
     public void BuyingRefusesOwnedItemsTooFewCoinsAndBadIndexes()
     {
         MethodInfo buy = typeof(ShopController).GetMethod("BuyItem", BindingFlags.Instance | BindingFlags.NonPublic);
