@@ -55,12 +55,12 @@ public class StartTests : GameTest
         AudioSource se = Scene.Sound.gameObject.GetComponents<AudioSource>()[0];
         Assert.Equal(0.3f, se.volume);
 
-        Do("set Resolution 0");
-        Assert.Equal((1920, 1080), (Screen.width, Screen.height));
         string screen = Do("set Resolution 2");
         Assert.Equal((1600, 900), (Screen.width, Screen.height));
         Assert.Equal(2, Data.resolutionIndex);
         Assert.Contains("Resolution: 1600 x 900 (2)", screen);
+        Do("set Resolution 0");
+        Assert.Equal((1920, 1080), (Screen.width, Screen.height));
 
         screen = Do("click Close");
         Assert.DoesNotContain("Options ==", screen);

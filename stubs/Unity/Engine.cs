@@ -112,9 +112,6 @@ namespace UnityEngine
 
     public enum FullScreenMode
     {
-        ExclusiveFullScreen,
-        FullScreenWindow,
-        MaximizedWindow,
         Windowed
     }
 
@@ -124,13 +121,10 @@ namespace UnityEngine
 
         public static int height { get; private set; } = 1080;
 
-        public static FullScreenMode fullScreenMode { get; private set; } = FullScreenMode.Windowed;
-
         public static void SetResolution(int width, int height, FullScreenMode fullscreenMode)
         {
             Screen.width = width;
             Screen.height = height;
-            fullScreenMode = fullscreenMode;
         }
     }
 
