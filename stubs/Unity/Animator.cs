@@ -54,7 +54,6 @@ namespace UnityEngine
         private float stateTime;
         private bool eventSent;
         private readonly HashSet<string> triggers = new HashSet<string>();
-        private readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
 
         public RuntimeAnimatorController runtimeAnimatorController
         {
@@ -76,9 +75,9 @@ namespace UnityEngine
             triggers.Remove(name);
         }
 
+        /// <summary>No state of the stand-in's controllers waits on a parameter.</summary>
         public void SetBool(string name, bool value)
         {
-            bools[name] = value;
         }
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)

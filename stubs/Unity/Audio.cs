@@ -6,16 +6,14 @@ namespace UnityEngine
 {
     public class AudioClip : Object
     {
-        private float[] samples;
-
         public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
         {
-            return new AudioClip { name = name, samples = new float[lengthSamples * channels] };
+            return new AudioClip { name = name };
         }
 
+        /// <summary>No device plays the clip, so its samples are not kept.</summary>
         public bool SetData(float[] data, int offsetSamples)
         {
-            System.Array.Copy(data, 0, samples, offsetSamples, System.Math.Min(data.Length, samples.Length - offsetSamples));
             return true;
         }
     }
