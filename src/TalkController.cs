@@ -67,6 +67,8 @@ public class TalkController : MonoBehaviour
     private Coroutine characterZoomCoroutine;
     private Coroutine characterPopCoroutine;
     private Coroutine typingCoroutine;
+    private Vector3? talkBoxRestScale;
+    private Vector3? characterRestPosition;
     private bool isTyping = false;
 
     public static TalkController Instance { get; private set; }
@@ -437,13 +439,14 @@ public class TalkController : MonoBehaviour
     }
 
     /// <summary>
-    /// Half a sine wave: up to 30 units high at 0.125 s and back to the start at 0.25 s. Starting a
-    /// new jump mid-jump captures the raised position as its base.
+    /// Half a sine wave: up to 30 units high at 0.125 s and back to the rest position at 0.25 s.
+    /// The jump and the shake keep the position first seen as their rest, so a restart mid-motion
+    /// starts from it again.
     /// </summary>
     IEnumerator CharacterJumpRoutine()
     {
         RectTransform rt = characterDisplay.GetComponent<RectTransform>();
-        Vector3 basePos = rt.localPosition;
+        Vector3 basePos = characterRestPosition ??= rt.localPosition;
 
         float time = 0f;
         float height = 30f;
@@ -472,7 +475,7 @@ public class TalkController : MonoBehaviour
     IEnumerator CharacterShakeRoutine()
     {
         RectTransform rt = characterDisplay.GetComponent<RectTransform>();
-        Vector3 basePos = rt.localPosition;
+        Vector3 basePos = characterRestPosition ??= rt.localPosition;
 
         float duration = 0.25f;
         float elapsed = 0f;
@@ -557,9 +560,8 @@ public class TalkController : MonoBehaviour
         if (dialogueOutline == null) yield break;
 
         RectTransform rt = dialogueOutline;
-        // Reads the current scale as its base; a restart mid-pop would take the enlarged scale as
-        // the new rest size.
-        Vector3 baseScale = rt.localScale;
+        // Keeps the scale first seen as the rest size, so a restart mid-pop returns to it.
+        Vector3 baseScale = talkBoxRestScale ??= rt.localScale;
 
         rt.localScale = baseScale * 1.04f;
 
