@@ -219,7 +219,7 @@ public class EventManager : MonoBehaviour
         practiceCompletedToday = false;
     }
 
-        public string GetWeightedTownEvent()
+    public string GetWeightedTownEvent()
     {
         List<string> events =
             new List<string>();
@@ -231,7 +231,7 @@ public class EventManager : MonoBehaviour
                 continue;
             }
 
-            // Each key is added once per weight point; with all weights here the pool holds 152
+            // Each key is added once per weight point; with all weights here the pool holds 146
             // entries, minus the excluded event's weight.
             for (int i = 0; i < pair.Value; i++)
             {

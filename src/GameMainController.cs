@@ -112,7 +112,6 @@ public class GameMainController : MonoBehaviour
         SaveManager.Instance.NewGame();
 
         string fileName = "prologue";
-        var data = SaveManager.Instance.CurrentData;
 
         statsPanel.SetActive(false);
         titlePanel.SetActive(false);
@@ -384,7 +383,7 @@ public class GameMainController : MonoBehaviour
     public void OpenSaveOverlay()
     {
         isSaveMode = true;
-        saveLoadTitle.text = $"SAVE GAME";
+        saveLoadTitle.text = "SAVE GAME";
         saveLoadTitle.gameObject.SetActive(true);
         slotsContainer.gameObject.SetActive(true);
         PopulateSlots();
@@ -424,7 +423,7 @@ public class GameMainController : MonoBehaviour
     public void OpenLoadOverlay(System.Action onCloseCallback)
     {
         isSaveMode = false;
-        saveLoadTitle.text = $"LOAD GAME";
+        saveLoadTitle.text = "LOAD GAME";
         saveLoadTitle.gameObject.SetActive(true);
         slotsContainer.gameObject.SetActive(true);
 

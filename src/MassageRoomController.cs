@@ -366,7 +366,7 @@ public class MassageRoomController : MonoBehaviour
 
         currentMassageMode = MassageMode.Normal;
 
-        Debug.Log(($"StartSession"));
+        Debug.Log("StartSession");
 
         ApplyCurrentModeVisual();
 
@@ -775,7 +775,7 @@ public class MassageRoomController : MonoBehaviour
     300f  // Pose24
 };
 
-        float relaxMax = durations[currentPoseIndex] / 60f;
+        float relaxRate = durations[currentPoseIndex] / 60f;
 
         // リラックスの増加
         float relaxMultiplier = 1f;
@@ -811,7 +811,7 @@ public class MassageRoomController : MonoBehaviour
                 break;
         }
 
-        currentRelaxValue += relaxMax * relaxMultiplier * dt;
+        currentRelaxValue += relaxRate * relaxMultiplier * dt;
 
         // ストレス増加
         float currentPoseDurationSeconds =
@@ -819,29 +819,29 @@ public class MassageRoomController : MonoBehaviour
         ? 90f
         : BaseSessionTime; // 通常は100秒
 
-        float item4Reduction = 0f;
+        float itemReduction = 0f;
 
         List<string> itemsOwned =
             SaveManager.Instance.CurrentData.itemsOwned;
 
-        if (itemsOwned.Contains("Item1")) item4Reduction += 10f;
-        if (itemsOwned.Contains("Item2")) item4Reduction += 10f;
-        if (itemsOwned.Contains("Item3")) item4Reduction += 25f;
-        if (itemsOwned.Contains("Item4")) item4Reduction += 15f;
-        if (itemsOwned.Contains("Item5")) item4Reduction += 30f;
+        if (itemsOwned.Contains("Item1")) itemReduction += 10f;
+        if (itemsOwned.Contains("Item2")) itemReduction += 10f;
+        if (itemsOwned.Contains("Item3")) itemReduction += 25f;
+        if (itemsOwned.Contains("Item4")) itemReduction += 15f;
+        if (itemsOwned.Contains("Item5")) itemReduction += 30f;
 
         float adjustedDurationSeconds =
-            currentPoseDurationSeconds - item4Reduction;
+            currentPoseDurationSeconds - itemReduction;
 
         // Owning all five items removes 90 seconds, so the value is clamped at 0 and stress then
         // stops rising.
         if (adjustedDurationSeconds < 0f)
             adjustedDurationSeconds = 0f;
 
-        float adjustedStressMax = adjustedDurationSeconds / 60f;
+        float adjustedStressRate = adjustedDurationSeconds / 60f;
 
         currentStressValue +=
-            adjustedStressMax * stressMultiplier * dt;
+            adjustedStressRate * stressMultiplier * dt;
 
         // 最大値停止
         if (currentRelaxValue >= BaseSessionTime)
@@ -1040,7 +1040,7 @@ public class MassageRoomController : MonoBehaviour
     private IEnumerator RelaxMaxSequence()
     {
         isGameLocked = true;
-        currentRelaxValue = 100f;
+        currentRelaxValue = BaseSessionTime;
         UpdateGaugesUI();
         CutinController.Instance.PlayRelax100();
 

@@ -37,9 +37,7 @@ public class SaveManager : MonoBehaviour
         // 解放度も 1 に戻す
         CurrentData.maxUpperUnlocked = 1;
         CurrentData.maxLowerUnlocked = 1;
-        // The bound must match the array length in GameSaveData, or the loop throws or misses
-        // slots.
-        for(int i = 0; i < 10; i++)
+        for(int i = 0; i < CurrentData.poseProgressCounters.Length; i++)
         {
             CurrentData.poseProgressCounters[i] = 0; // 全ポーズの使用回数をリセット
         }

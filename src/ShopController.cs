@@ -97,9 +97,9 @@ public class ShopController : MonoBehaviour
         }
         List<string> owned = SaveManager.Instance.CurrentData.itemsOwned;
 
-        // Fixed at 5, so buyButtons, priceTexts and statusTexts each need at least five elements
-        // even if some are null.
-        for(int i = 0; i < 5; i++)
+        // Runs over every item, so buyButtons, priceTexts and statusTexts each need an element per
+        // item even if some are null.
+        for(int i = 0; i < itemNames.Length; i++)
         {
             string itemName = itemNames[i];
             int price = itemPrices[i];
