@@ -626,7 +626,7 @@ public class GameMainController : MonoBehaviour
 
 
 
-    // --- Exposure check ---
+    // --- Unlock check ---
     /// <summary>
     /// day >= 5 で解禁
     /// </summary>
